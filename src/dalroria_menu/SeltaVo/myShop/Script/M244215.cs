@@ -55,10 +55,10 @@ namespace SeltaVo.myShop.Script
     	private DevExpress.XtraBars.BarSubItem btnCopy;
     	private DevExpress.XtraBars.BarButtonItem btnPaste;
 
-        private void OnAfterLayout(object sender, System.EventArgs e)
+        private void OnAfterLayout(object sender, EventArgs e)
         {
-        	this.rsDateEdit_1.EditValue = System.DateTime.Today.ToString();
-        	this.rsDateEdit_2.EditValue = System.DateTime.Today.ToString();
+        	this.rsDateEdit_1.EditValue = DateTime.Today.ToString();
+        	this.rsDateEdit_2.EditValue = DateTime.Today.ToString();
         }		
 	}
 }
